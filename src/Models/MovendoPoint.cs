@@ -54,6 +54,7 @@ public class MovendoPoint : IGeoPosition
     
     public short Direction { get; set; }
 
+    [XmlIgnore]
     public GeoPositionAttributes? Attributes { get; set; }
 
     /// <summary>Describes the list of points on the map</summary>

@@ -11,6 +11,9 @@ namespace Aldavo.GeoData.Providers.Movendo.movendoWSService
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 1)]
         public string? Password;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 2)]
+        public string? PoiSet;
     }
 
     [System.Diagnostics.DebuggerStepThrough()]

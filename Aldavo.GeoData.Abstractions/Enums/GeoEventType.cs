@@ -1,0 +1,10 @@
+namespace Aldavo.GeoData.Abstractions.Enums;
+
+public enum GeoEventType
+{
+    None,
+    IgnitionOn,
+    IgnitionOff,
+    Pause,
+    Rfid,
+}

@@ -1,0 +1,6 @@
+namespace Aldavo.GeoData.Abstractions.Models;
+
+/// <summary>Extra data of a position</summary>
+public class GeoPositionAttributes
+{
+}
