@@ -6,6 +6,7 @@
 using System;
 using System.Globalization;
 using System.Linq;
+using Aldavo.GeoData.Abstractions.Contracts;
 using Aldavo.GeoData.Abstractions.Enums;
 using Aldavo.GeoData.Abstractions.Models.Providers;
 using Aldavo.GeoData.Providers.Movendo;
@@ -17,7 +18,7 @@ if (args.Length is not (3 or 5))
 }
 
 var provider = new MovendoGeoDataProvider(new Settings(args[0], args[1], args[2]));
-var devices = Array.Empty<Aldavo.GeoData.Abstractions.Contracts.IGeoDevice>();
+IGeoDevice[] devices;
 try
 {
     devices = (await provider.GetDevicesAsync()).ToArray();
