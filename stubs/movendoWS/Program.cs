@@ -33,11 +33,14 @@ app.Run(async context =>
         && Convert.ToHexStringLower(MD5.HashData(Encoding.UTF8.GetBytes((string?)u.Attribute("password") ?? string.Empty))) == Arg("Password"));
 
     // Nodes or events of the asked gps whose time2 falls on the asked day (yyyyMMdd)
-    IEnumerable<XElement> OfDay(string kind) => data.Elements("Gps")
+    List<XElement> OfDay(string kind) => data.Elements("Gps")
         .Where(g => (string?)g.Attribute("name") == Arg("GpsName"))
         .Elements(kind)
         .Where(e => DateTime.TryParseExact((string?)e.Attribute("time2"), "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out var time)
-            && time.ToString("yyyyMMdd", CultureInfo.InvariantCulture) == Arg("Date"));
+            && time.ToString("yyyyMMdd", CultureInfo.InvariantCulture) == Arg("Date"))
+        .ToList();
+    XElement Tour(List<XElement> nodes) => new("Tour", new XAttribute("date", Arg("Date")), new XAttribute("gps", Arg("GpsName")),
+        new XAttribute("size", nodes.Count), nodes);
 
     string? fault = name is not ("CheckUsrPwd" or "GetFleets" or "GetVehicles" or "GetTour" or "GetEventsEx") ? $"{name} is not served by this stand-in"
         : user is null && name != "CheckUsrPwd" ? "Wrong user or password"
@@ -48,8 +51,7 @@ app.Run(async context =>
         "GetVehicles" => new XElement("Data", user!.Elements("Fleet").Where(f => (string?)f.Attribute("id") == Arg("Fleet"))
             .SelectMany(f => f.Elements("Vehicle").Select(v => new XElement("Vehicle", new XAttribute("idFleet", Arg("Fleet")), v.Attributes()))))
             .ToString(SaveOptions.DisableFormatting),
-        "GetTour" => new XElement("Data", new XElement("Tour", new XAttribute("date", Arg("Date")), new XAttribute("gps", Arg("GpsName")),
-            new XAttribute("size", OfDay("Node").Count()), OfDay("Node"))).ToString(SaveOptions.DisableFormatting),
+        "GetTour" => new XElement("Data", Tour(OfDay("Node"))).ToString(SaveOptions.DisableFormatting),
         "GetEventsEx" => new XElement("Data", new XElement("Events", new XAttribute("date", Arg("Date")), new XAttribute("gps", Arg("GpsName")),
             OfDay("Event"))).ToString(SaveOptions.DisableFormatting),
         _ => user is null ? "false" : "true",
