@@ -19,7 +19,7 @@ namespace Aldavo.GeoData.Providers.Movendo.movendoWSService
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetPOISet", WrapperNamespace = "http://localhost:8080/axis/movendoWS.jws", IsWrapped = true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetPOISetResponse", WrapperNamespace = "http://localhost:8080/axis/movendoWS.jws", IsWrapped = true)]
     public class GetPOISetResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
@@ -51,7 +51,7 @@ namespace Aldavo.GeoData.Providers.Movendo.movendoWSService
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetPOIGroup", WrapperNamespace = "http://localhost:8080/axis/movendoWS.jws", IsWrapped = true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetPOIGroupResponse", WrapperNamespace = "http://localhost:8080/axis/movendoWS.jws", IsWrapped = true)]
     public class GetPOIGroupResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
@@ -97,7 +97,7 @@ namespace Aldavo.GeoData.Providers.Movendo.movendoWSService
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName = "DeletePOIGroupSet", WrapperNamespace = "http://localhost:8080/axis/movendoWS.jws", IsWrapped = true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "DeletePOIGroupSetResponse", WrapperNamespace = "http://localhost:8080/axis/movendoWS.jws", IsWrapped = true)]
     public class DeletePOIGroupSetResponse
     {
         public DeletePOIGroupSetResponse()
@@ -135,7 +135,7 @@ namespace Aldavo.GeoData.Providers.Movendo.movendoWSService
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName = "DeletePOISet", WrapperNamespace = "http://localhost:8080/axis/movendoWS.jws", IsWrapped = true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "DeletePOISetResponse", WrapperNamespace = "http://localhost:8080/axis/movendoWS.jws", IsWrapped = true)]
     public class DeletePOISetResponse
     {
         public DeletePOISetResponse()
