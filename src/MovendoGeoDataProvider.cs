@@ -86,9 +86,9 @@ public class MovendoGeoDataProvider : GeoDataProvider<IMovendoGeoDataProviderPar
     protected override async Task<GeoDataProviderResponse> FillEventsAsync(GeoDataProviderRequest providerRequest, GeoDataProviderResponse providerResponse)
     {
         // Request the events for a given date
-        var geoPositionResponse = await _client.GetEventsExAsync(providerRequest.From.ToString("yyyyMMdd"), providerRequest.GeoDevice.FollowCode, "XML", "*", Params.MovendoUsername, _hashedPassword, false, false);
+        var geoEventResponse = await _client.GetEventsExAsync(providerRequest.From.ToString("yyyyMMdd"), providerRequest.GeoDevice.FollowCode, "XML", "*", Params.MovendoUsername, _hashedPassword, false, false);
         // Events whose kind MovendoEvent.Type does not map are dropped here.
-        var events = (geoPositionResponse.GetEventsExReturn.ParseAsXml<MovendoEvent.Response>()?.Events.Event ?? Array.Empty<IGeoEvent>()).Where(e => e.Type != GeoEventType.None);
+        var events = (geoEventResponse.GetEventsExReturn.ParseAsXml<MovendoEvent.Response>()?.Events.Event ?? Array.Empty<IGeoEvent>()).Where(e => e.Type != GeoEventType.None);
         providerResponse.Events.AddRange(events);
         return providerResponse;
     }
