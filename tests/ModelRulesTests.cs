@@ -1,5 +1,5 @@
 /*
- * The branches of the models' parsing rules that the job tests do not take.
+ * The branches of the models' parsing rules that MovendoGeoDataProviderTests do not take.
  */
 using System;
 using Aldavo.GeoData.Abstractions.Enums;

@@ -1,6 +1,6 @@
 /*
- * One test a job, through MovendoGeoDataProvider's public entry points as a host calls them,
- * against the stand-in of stubs/movendoWS serving data.xml.
+ * Login, devices, track and events, through MovendoGeoDataProvider's public entry points as a
+ * host calls them, against the stand-in of stubs/movendoWS serving data.xml.
  */
 using System;
 using System.Linq;
@@ -11,13 +11,13 @@ using Xunit;
 
 namespace Aldavo.GeoData.Providers.Movendo.Tests;
 
-public class ProviderJobTests : IClassFixture<StubServer>
+public class MovendoGeoDataProviderTests : IClassFixture<StubServer>
 {
     private record Params(string MovendoUrl, string MovendoUsername, string MovendoPassword) : IMovendoGeoDataProviderParams;
 
     private readonly StubServer _stub;
 
-    public ProviderJobTests(StubServer stub) => _stub = stub;
+    public MovendoGeoDataProviderTests(StubServer stub) => _stub = stub;
 
     private MovendoGeoDataProvider Provider(string password = "s3cret") => new(new Params(_stub.Url, "alice", password));
 
